@@ -1,0 +1,8 @@
+namespace DungeonGenerator
+{
+    public struct Point
+    {
+        public int X;
+        public int Y;
+    }
+}
